@@ -1,0 +1,8 @@
+namespace SnagitCommonDotNet.ShareHistory {
+  public interface IShareHistoryInterop {
+    /// <summary>
+    /// Refreshes the share history view.
+    /// </summary>
+    void Refresh();
+  }
+}
