@@ -1,0 +1,9 @@
+namespace SnagitCommonDotNet.Outputs {
+  /// <summary>
+  /// The kind of document being shared.
+  /// </summary>
+  public enum DocumentShareType {
+    Image,
+    Video
+  }
+}
