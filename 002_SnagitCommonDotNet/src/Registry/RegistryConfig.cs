@@ -39,8 +39,12 @@ namespace SnagitCommonDotNet.Registry {
       }
     }
 
+    private static T AttributeOf<T>(Enum member) where T : Attribute {
+      return member.GetType().GetField(member.ToString()).GetCustomAttribute<T>();
+    }
+
     private static ConfigItemAttribute ConfigItemOf(Enum item) {
-      return item.GetType().GetField(item.ToString()).GetCustomAttribute<ConfigItemAttribute>();
+      return AttributeOf<ConfigItemAttribute>(item);
     }
 
     private static RegistryKey BaseKey(RegistryKeyRoot root) {
@@ -48,7 +52,7 @@ namespace SnagitCommonDotNet.Registry {
     }
 
     private static string SubKeyPath(RegistryKeyPath path) {
-      return typeof(RegistryKeyPath).GetField(path.ToString()).GetCustomAttribute<DescriptionAttribute>().Description;
+      return AttributeOf<DescriptionAttribute>(path).Description;
     }
 
     private static object Read(ConfigItemAttribute configItem) {
