@@ -78,7 +78,7 @@ namespace ExtraSteps
                 {
                     // /qn removes with no UI, and UPGRADINGPRODUCTCODE tells the removed package
                     // that this release is replacing it.
-                    var proc = new Process
+                    using (var proc = new Process
                     {
                         StartInfo =
                         {
@@ -87,15 +87,16 @@ namespace ExtraSteps
                             UseShellExecute = false,
                             Verb = "runas"
                         }
-                    };
-
-                    proc.Start();
-                    // Waiting makes removals run one after another, since Windows Installer runs
-                    // only one install transaction at a time.
-                    proc.WaitForExit();
-                    if (proc.ExitCode != 0)
+                    })
                     {
-                        return false;
+                        proc.Start();
+                        // Waiting makes removals run one after another, since Windows Installer runs
+                        // only one install transaction at a time.
+                        proc.WaitForExit();
+                        if (proc.ExitCode != 0)
+                        {
+                            return false;
+                        }
                     }
                 }
             }
