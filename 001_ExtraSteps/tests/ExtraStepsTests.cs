@@ -57,7 +57,11 @@ namespace ExtraSteps.Tests
             var folder = TemporaryFolder();
             var msiexec = Path.Combine(folder, "msiexec.exe");
             File.WriteAllText(msiexec, "#!/bin/sh\necho \"$@\" >> \"$0.log\"\nexit 1\n");
-            Process.Start("chmod", $"+x \"{msiexec}\"").WaitForExit();
+            using (var chmod = Process.Start("chmod", $"+x \"{msiexec}\""))
+            {
+                chmod.WaitForExit();
+            }
+
             Register(ProductCode18, true);
             Register(ProductCode18_1_1, true);
 
