@@ -27,15 +27,15 @@ namespace ExtraSteps
         {
             // Starts true and is ANDed with each result, so it ends true only when every listed
             // code was either not present or removed with exit code 0; one false keeps it false.
-            var anyFailures = true;
+            var allSucceeded = true;
 
             foreach (var productCode in PreviousSnagitVersions)
             {
                 // The non-short-circuit &= still attempts every remaining code after a failure.
-                anyFailures &= RunMsiExecUninstall(productCode);
+                allSucceeded &= RunMsiExecUninstall(productCode);
             }
 
-            return anyFailures;
+            return allSucceeded;
         }
 
         private static bool CheckForUninstallString(string productCode)
