@@ -61,7 +61,7 @@ namespace ExtraSteps
                     {
                         // A key without an UninstallString value counts as not installed, so no
                         // removal is attempted.
-                        return uninstallKey.GetValueNames().ToList().Contains("UninstallString");
+                        return uninstallKey.GetValueNames().Contains("UninstallString");
                     }
                 }
             }
@@ -71,7 +71,6 @@ namespace ExtraSteps
 
         private static bool RunMsiExecUninstall(string productCode)
         {
-            var success = true;
             try
             {
                 if (CheckForUninstallString(productCode))
@@ -107,7 +106,7 @@ namespace ExtraSteps
                 return false;
             }
 
-            return success;
+            return true;
         }
     }
 
